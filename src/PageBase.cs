@@ -16,7 +16,7 @@ using System.Web.UI.WebControls;
 using Synevel.Integration.RegBill.SSRS.SYNEVELIntegrationService;
 using Synevel.Integration.RegBill.SSRS.SSRSReportExecutionService;
 using NLog;
-using Resource = Synevel.Integration.RegBill.SSRS.Resource.en_US.RegBillExceptions;
+using Resource = Synevel.Integration.RegBill.SSRS.Resources.en_US.RegBillExceptions;
 
 namespace Synevel.Integration.RegBill.SSRS
 {
@@ -255,6 +255,10 @@ namespace Synevel.Integration.RegBill.SSRS
                     Response.AddHeader("Content-Disposition", "inline");
                     Response.BinaryWrite(ms.ToArray());
                 }
+                // Sends the report bytes and drops the page markup rendered after them, without
+                // Response.End's ThreadAbortException reaching the catch-all below.
+                Response.Flush();
+                Response.SuppressContent = true;
 
             }
             catch (System.Runtime.InteropServices.COMException xcpCom)
@@ -316,6 +320,9 @@ namespace Synevel.Integration.RegBill.SSRS
             NetworkCredential clientCredentials = new NetworkCredential(userName, pwd, domain);
             rs.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Impersonation;
             rs.ClientCredentials.Windows.ClientCredential = clientCredentials;
+            // Mono's HTTP channel takes NTLM credentials from UserName only.
+            rs.ClientCredentials.UserName.UserName = userName;
+            rs.ClientCredentials.UserName.Password = pwd;
             // Adds ReportingServiceExecutionInspector to every message sent through this client.
             rs.Endpoint.EndpointBehaviors.Add(new ReportingServiceEndPointBehavior());
 

@@ -6,7 +6,7 @@ using System.Text;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Resource = Synevel.Integration.RegBill.SSRS.Resource.en_US.RegBillExceptions;
+using Resource = Synevel.Integration.RegBill.SSRS.Resources.en_US.RegBillExceptions;
 
 namespace Synevel.Integration.RegBill.SSRS
 {
@@ -17,14 +17,14 @@ namespace Synevel.Integration.RegBill.SSRS
         #region General Function
 
         /// <summary>
-        /// Shows the message in lblMessage01 rather than leaving it for the base class's empty
-        /// handler.
+        /// Adds the message to lblMessage01, after any shown earlier in the same request, rather
+        /// than leaving it for the base class's empty handler.
         /// </summary>
         protected override void DisplayError(string strErrorMessage, bool bolHideCriteriaPanel)
         {
             logger.Trace("Error Occured :" + strErrorMessage);
             lblMessage01.Visible = true;
-            lblMessage01.Text = strErrorMessage;
+            lblMessage01.Text += strErrorMessage + "<br />";
         }
         #endregion
 
@@ -183,10 +183,7 @@ namespace Synevel.Integration.RegBill.SSRS
         protected void cmdCancel_Click(object sender, EventArgs e)
         {
             FillLists();
-            foreach (ListItem li in cboEnrollment.Items)
-            {
-                li.Selected = true;
-            }
+            cboEnrollment.SelectedIndex = 0;
             cboEnrollment_SelectedIndexChanged(this, e);
             btnContinue.Enabled = true;
 
@@ -243,7 +240,7 @@ namespace Synevel.Integration.RegBill.SSRS
             // Recycling the app domain clears static state such as the stored-procedure parameter
             // cache. The redirect then loads the page fresh, as a first request.
             System.Web.HttpRuntime.UnloadAppDomain();
-            Response.Redirect("RegistrationBill.aspx");
+            Response.Redirect("RegistrationBill.aspx" + Request.Url.Query);
         }
     }
 

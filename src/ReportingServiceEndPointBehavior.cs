@@ -17,7 +17,7 @@ namespace Synevel.Integration.RegBill.SSRS
         }
         public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
-            clientRuntime.ClientMessageInspectors.Add(new ReportingServiceExecutionInspector());
+            clientRuntime.MessageInspectors.Add(new ReportingServiceExecutionInspector());
         }
 
         public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)

@@ -157,4 +157,123 @@ namespace Synevel.Integration.RegBill.SSRS.SYNEVELIntegrationService
             return ((SYNEVELIntegrationServiceSoap)(this)).RequestUserInfoAsync(inValue);
         }
     }
+
+    [Serializable()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [DebuggerStepThrough()]
+    [XmlType(Namespace="http://tempuri.org/")]
+    public class ExternalAuthorization : SYNEVELBizEntityBase {
+        
+        private int userIDField;
+        
+        private string studentNumberField;
+        
+        private string userCodeField;
+        
+        private string firstNameField;
+        
+        private string lastNameField;
+        
+        private AccessDenyType accessDenyTypeField;
+        
+        private Campus[] campusListField;
+        
+        [XmlElement(Order=0)]
+        public int UserID {
+            get {
+                return this.userIDField;
+            }
+            set {
+                this.userIDField = value;
+                this.RaisePropertyChanged("UserID");
+            }
+        }
+        
+        [XmlElement(Order=1)]
+        public string StudentNumber {
+            get {
+                return this.studentNumberField;
+            }
+            set {
+                this.studentNumberField = value;
+                this.RaisePropertyChanged("StudentNumber");
+            }
+        }
+        
+        [XmlElement(Order=2)]
+        public string UserCode {
+            get {
+                return this.userCodeField;
+            }
+            set {
+                this.userCodeField = value;
+                this.RaisePropertyChanged("UserCode");
+            }
+        }
+        
+        [XmlElement(Order=3)]
+        public string FirstName {
+            get {
+                return this.firstNameField;
+            }
+            set {
+                this.firstNameField = value;
+                this.RaisePropertyChanged("FirstName");
+            }
+        }
+        
+        [XmlElement(Order=4)]
+        public string LastName {
+            get {
+                return this.lastNameField;
+            }
+            set {
+                this.lastNameField = value;
+                this.RaisePropertyChanged("LastName");
+            }
+        }
+        
+        [XmlElement(Order=5)]
+        public AccessDenyType AccessDenyType {
+            get {
+                return this.accessDenyTypeField;
+            }
+            set {
+                this.accessDenyTypeField = value;
+                this.RaisePropertyChanged("AccessDenyType");
+            }
+        }
+        
+        [XmlArray(Order=6)]
+        public Campus[] CampusList {
+            get {
+                return this.campusListField;
+            }
+            set {
+                this.campusListField = value;
+                this.RaisePropertyChanged("CampusList");
+            }
+        }
+    }
+
+    [DebuggerStepThrough()]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName="RequestUserInfo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class RequestUserInfoRequest {
+        
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
+        public string authGuid;
+    }
+
+    [DebuggerStepThrough()]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName="RequestUserInfoResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class RequestUserInfoResponse {
+        
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
+        public ExternalAuthorization RequestUserInfoResult;
+    }
 }
