@@ -48,7 +48,7 @@ mkdir -p "$run/nginx-temp"
 cat >"$run/nginx.conf" <<CONF
 worker_processes 1;
 daemon off;
-pid $run/nginx.pid;
+pid $run/nginx-master.pid;
 error_log $run/nginx-error.log;
 events {}
 http {
@@ -69,17 +69,22 @@ http {
 }
 CONF
 nohup nginx -c "$run/nginx.conf" >"$run/nginx.log" 2>&1 &
-echo $! >"$run/nginx.pid.start"
-mv "$run/nginx.pid.start" "$run/nginx.pid"
+echo $! >"$run/nginx.pid"
 
-# The first request compiles the page; wait for it to answer.
-for i in $(seq 120); do
-    code=$(curl -s -o /dev/null -w '%{http_code}' "http://127.0.0.1:8080/RegistrationBill.aspx" || true)
-    [ "$code" = 200 ] && break
+# The sign-in link of the sample student with two enrollments; the first request compiles the
+# page, so wait until the link answers.
+guid=
+for i in $(seq 60); do
+    guid=$(curl -s http://127.0.0.1:8091/IntegrationService.asmx -H 'Content-Type: text/xml; charset=utf-8' \
+        -H 'SOAPAction: "http://tempuri.org/GenerateStudentAuthentication"' \
+        --data '<s:Envelope xmlns:s="http://schemas.xmlsoap.org/soap/envelope/"><s:Body><GenerateStudentAuthentication xmlns="http://tempuri.org/"><AuthRequest>S1001</AuthRequest></GenerateStudentAuthentication></s:Body></s:Envelope>' \
+        | sed -n 's:.*<GenerateStudentAuthenticationResult>\(.*\)</GenerateStudentAuthenticationResult>.*:\1:p' || true)
+    [ -n "$guid" ] && break
     sleep 1
 done
-guid=$(curl -s http://127.0.0.1:8091/IntegrationService.asmx -H 'Content-Type: text/xml; charset=utf-8' \
-    -H 'SOAPAction: "http://tempuri.org/GenerateStudentAuthentication"' \
-    --data '<s:Envelope xmlns:s="http://schemas.xmlsoap.org/soap/envelope/"><s:Body><GenerateStudentAuthentication xmlns="http://tempuri.org/"><AuthRequest>S1001</AuthRequest></GenerateStudentAuthentication></s:Body></s:Envelope>' \
-    | sed -n 's:.*<GenerateStudentAuthenticationResult>\(.*\)</GenerateStudentAuthenticationResult>.*:\1:p')
-echo "Sign in as student S1001: http://127.0.0.1:8080/RegistrationBill.aspx?AuthGuid=$guid"
+link="http://127.0.0.1:8080/RegistrationBill.aspx?AuthGuid=$guid"
+for i in $(seq 120); do
+    [ "$(curl -s -o /dev/null -w '%{http_code}' "$link" || true)" = 200 ] && break
+    sleep 1
+done
+echo "Sign in as student S1001: $link"
