@@ -83,8 +83,10 @@ for i in $(seq 60); do
     sleep 1
 done
 link="http://127.0.0.1:8080/RegistrationBill.aspx?AuthGuid=$guid"
+ready=
 for i in $(seq 120); do
-    [ "$(curl -s -o /dev/null -w '%{http_code}' "$link" || true)" = 200 ] && break
+    [ "$(curl -s -o /dev/null -w '%{http_code}' "$link" || true)" = 200 ] && ready=1 && break
     sleep 1
 done
+[ -n "$ready" ] || { echo "The page does not answer; see the logs in $run and src/logs." >&2; exit 1; }
 echo "Sign in as student S1001: $link"
