@@ -53,6 +53,8 @@ error_log $run/nginx-error.log;
 events {}
 http {
     access_log off;
+    # Postbacks stay in memory: the temp folder belongs to root, nginx's workers do not.
+    client_body_buffer_size 1m;
     client_body_temp_path $run/nginx-temp;
     fastcgi_temp_path $run/nginx-temp;
     server {

@@ -10,6 +10,7 @@
         <asp:Panel ID="pnlMain" runat="server">
             <asp:Panel ID="pnlCourseList" runat="server">
                 <h1><asp:Label ID="Cmclabel1" runat="server" Text="Registration Bill"></asp:Label></h1>
+                <%-- DisplayError adds each message to lblMessage01; without view state they last one request. --%>
                 <p>
                     <asp:Label ID="lblMessage01" runat="server" Visible="false" EnableViewState="false"></asp:Label>
                     <asp:Button ID="cmdSSRSErrorRetry" runat="server" Text="Retry" Visible="false" CausesValidation="false" OnClick="cmdSSRSErrorRetry_Click" />
