@@ -7,7 +7,6 @@
 // SYNEVELIntegrationServiceURL points: mono IntegrationService.exe <path of Web.config>
 using System;
 using System.Collections.Concurrent;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Security;

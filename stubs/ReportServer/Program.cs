@@ -17,17 +17,13 @@ using System.Xml.Linq;
 
 namespace ReportServer
 {
-    internal class Execution
-    {
-        public string ReportPath;
-        public List<KeyValuePair<string, string>> Values = new List<KeyValuePair<string, string>>();
-    }
-
     internal static class Program
     {
         private const string Ns = "http://schemas.microsoft.com/sqlserver/2005/06/30/reporting/reportingservices";
         private static readonly string[] DeclaredParameters = { "BatchNo", "UserId" };
-        private static readonly ConcurrentDictionary<string, Execution> Executions = new ConcurrentDictionary<string, Execution>();
+        // Each execution's parameter values, by ExecutionID.
+        private static readonly ConcurrentDictionary<string, List<KeyValuePair<string, string>>> Executions =
+            new ConcurrentDictionary<string, List<KeyValuePair<string, string>>>();
         private static string reportPath;
 
         private static void Main(string[] args)
@@ -68,7 +64,7 @@ namespace ReportServer
                 if (path != reportPath)
                     throw new ArgumentException("The item '" + path + "' cannot be found.");
                 string id = Guid.NewGuid().ToString("N");
-                Executions[id] = new Execution { ReportPath = path };
+                Executions[id] = new List<KeyValuePair<string, string>>();
                 Reply(context, 200, ExecutionHeader(id),
                       "<LoadReportResponse xmlns=\"" + Ns + "\">" + ExecutionInfo(id) + "</LoadReportResponse>");
                 return;
@@ -76,16 +72,17 @@ namespace ReportServer
             // The later calls name their execution in the ExecutionHeader.
             var header = request.Descendants().FirstOrDefault(e => e.Name.LocalName == "ExecutionHeader");
             string executionId = header == null ? null : Child(header, "ExecutionID");
-            Execution execution;
-            if (executionId == null || !Executions.TryGetValue(executionId, out execution))
+            List<KeyValuePair<string, string>> values;
+            if (executionId == null || !Executions.TryGetValue(executionId, out values))
                 throw new ArgumentException("The report execution " + executionId + " has expired or cannot be found.");
             if (name == "SetExecutionParameters")
             {
-                execution.Values = operation.Descendants().Where(e => e.Name.LocalName == "ParameterValue")
+                values = operation.Descendants().Where(e => e.Name.LocalName == "ParameterValue")
                     .Select(p => new KeyValuePair<string, string>(Child(p, "Name"), Child(p, "Value"))).ToList();
-                var unknown = execution.Values.Select(v => v.Key).Except(DeclaredParameters).ToList();
+                var unknown = values.Select(v => v.Key).Except(DeclaredParameters).ToList();
                 if (unknown.Count > 0)
                     throw new ArgumentException("The report parameter '" + unknown[0] + "' is not declared.");
+                Executions[executionId] = values;
                 Reply(context, 200, "", "<SetExecutionParametersResponse xmlns=\"" + Ns + "\">"
                                         + ExecutionInfo(executionId) + "</SetExecutionParametersResponse>");
             }
@@ -96,13 +93,13 @@ namespace ReportServer
                 string mimeType, extension;
                 if (format == "PDF")
                 {
-                    result = Pdf(Lines(execution));
+                    result = Pdf(Lines(values));
                     mimeType = "application/pdf";
                     extension = "pdf";
                 }
                 else if (format == "MHTML")
                 {
-                    result = Mhtml(Lines(execution));
+                    result = Mhtml(Lines(values));
                     mimeType = "multipart/related";
                     extension = "mhtml";
                 }
@@ -134,10 +131,10 @@ namespace ReportServer
                    + "</Parameters></executionInfo>";
         }
 
-        private static List<string> Lines(Execution execution)
+        private static List<string> Lines(List<KeyValuePair<string, string>> values)
         {
-            var lines = new List<string> { "Report: " + execution.ReportPath };
-            lines.AddRange(execution.Values.Select(v => v.Key + ": " + v.Value));
+            var lines = new List<string> { "Report: " + reportPath };
+            lines.AddRange(values.Select(v => v.Key + ": " + v.Value));
             return lines;
         }
 

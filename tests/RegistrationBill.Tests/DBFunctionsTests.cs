@@ -12,9 +12,7 @@ namespace Synevel.Integration.RegBill.SSRS.Tests
     public class DBFunctionsTests
     {
         private static readonly string Conn = PageSession.Setting("CampusVueDBConnString").Replace("Database=dbo", "Database=regbill_test");
-        private static readonly object Created = Create();
-
-        private static object Create()
+        static DBFunctionsTests()
         {
             string server = PageSession.Setting("CampusVueDBConnString");
             DBFunctions.ExecuteNonQuery(server, "DROP DATABASE IF EXISTS regbill_test");
@@ -26,7 +24,6 @@ namespace Synevel.Integration.RegBill.SSRS.Tests
             DBFunctions.ExecuteNonQuery(Conn,
                 "CREATE PROCEDURE Mixed(IN x INT, OUT y INT, INOUT z INT, IN w VARCHAR(10)) " +
                 "BEGIN SET y = x * 10; SET z = IFNULL(z, 0) + 1; SELECT x AS X, z AS Z, w AS W; END");
-            return null;
         }
 
         [Fact]
