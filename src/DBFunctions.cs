@@ -52,7 +52,8 @@ namespace Synevel.Integration.RegBill.SSRS
         public static int StoredProcExecuteNonQuery(string conn, string storedProcedureName, out Dictionary<string, object> outParameters, params object[] inputParameters)
         {
             SqlParameter[] sSqlParameters = GetSQLParameters(conn, storedProcedureName, inputParameters);
-            int iReturn = SqlHelper.ExecuteNonQuery(conn, storedProcedureName, sSqlParameters);
+            // This overload runs on these parameters themselves, so their output values come back.
+            int iReturn = SqlHelper.ExecuteNonQuery(conn, CommandType.StoredProcedure, storedProcedureName, sSqlParameters);
             outParameters = new Dictionary<string, object>();
             if (sSqlParameters != null)
             {

@@ -76,7 +76,7 @@ namespace Synevel.Integration.RegBill.SSRS
                 _studentNumber = info == null ? string.Empty : info.StudentNumber;
                 logger.Trace("StudentNumber from Portal: " + _studentNumber);
             }
-            return _studentNumber.Trim();
+            return (_studentNumber ?? string.Empty).Trim();
         }
 
         protected string CampusCodeGet()
@@ -89,7 +89,7 @@ namespace Synevel.Integration.RegBill.SSRS
             {
                 ExternalAuthorization info = getStudentInfo();
                 // Only the first campus in the list is used.
-                _campusCode = (info == null || info.CampusList == null) ? string.Empty : info.CampusList[0].Code;
+                _campusCode = (info == null || info.CampusList == null || info.CampusList.Length == 0) ? string.Empty : info.CampusList[0].Code;
                 logger.Trace("CampusCode from Portal: " + _campusCode);
             }
             return _campusCode;
@@ -134,7 +134,16 @@ namespace Synevel.Integration.RegBill.SSRS
             var endpoint = new EndpointAddress(Settings.SYNEVELIntegrationServiceURL);
 
             var client = new SYNEVELIntegrationServiceSoapClient("SYNEVELIntegrationServiceSoap", endpoint);
-            info = client.RequestUserInfo(Request.QueryString["AuthGuid"]);
+            try
+            {
+                info = client.RequestUserInfo(Request.QueryString["AuthGuid"]);
+                client.Close();
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
             if (info.AccessDenyType != AccessDenyType.SUCCESS)
             {
                 logger.Error("Integration Service call returned a non-success code:" + info.AccessDenyType);
@@ -340,28 +349,37 @@ namespace Synevel.Integration.RegBill.SSRS
             TrustedUserHeader tuh = new TrustedUserHeader();
             ExecutionHeader execHeader = new ExecutionHeader();
             ServerInfoHeader serverInfo = new ServerInfoHeader();
-            rs.LoadReport(tuh, reportPath, historyId, out serverInfo, out ei);
-
-            execHeader.ExecutionID = ei.ExecutionID;
-
-            ParameterValue[] paramValues = null;
-            // Only parameters the report itself declares are sent. Extra dictionary keys are
-            // dropped, and each value is sent as its ToString() text. With no input, paramValues
-            // stays null.
-            if (parameters != null && parameters.Count > 0)
+            try
             {
-                paramValues =
-                    ei.Parameters.Where(x => parameters.ContainsKey(x.Name))
-                        .Select(
-                            x => new ParameterValue() { Name = x.Name, Value = parameters[x.Name].ToString() })
-                        .ToArray();
+                rs.LoadReport(tuh, reportPath, historyId, out serverInfo, out ei);
+
+                execHeader.ExecutionID = ei.ExecutionID;
+
+                ParameterValue[] paramValues = null;
+                // Only parameters the report itself declares are sent. Extra dictionary keys are
+                // dropped, and each value is sent as its ToString() text. With no input, paramValues
+                // stays null.
+                if (parameters != null && parameters.Count > 0)
+                {
+                    paramValues =
+                        ei.Parameters.Where(x => parameters.ContainsKey(x.Name))
+                            .Select(
+                                x => new ParameterValue() { Name = x.Name, Value = parameters[x.Name].ToString() })
+                            .ToArray();
+                }
+
+                serverInfo = rs.SetExecutionParameters(execHeader, tuh, paramValues, languageCode, out ei);
+
+                // A null format falls back to PDF.
+                rs.Render(execHeader, null, exportFormat ?? "PDF", devInfo, out result, out extension, out mimeType,
+                    out encoding, out warnings, out streamIDs);
+                rs.Close();
             }
-
-            serverInfo = rs.SetExecutionParameters(execHeader, tuh, paramValues, languageCode, out ei);
-
-            // A null format falls back to PDF.
-            rs.Render(execHeader, null, exportFormat ?? "PDF", devInfo, out result, out extension, out mimeType,
-                out encoding, out warnings, out streamIDs);
+            catch
+            {
+                rs.Abort();
+                throw;
+            }
 
             return result;
         }

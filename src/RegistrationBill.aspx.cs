@@ -95,7 +95,7 @@ namespace Synevel.Integration.RegBill.SSRS
             logger.Trace("Called SP dbo.sproc_IS_RegBill_CurrentTermList_Get, returned " + dt.Rows.Count + " records");
             if (cboTerm.Items.Count == 0)
             {
-                DisplayError(String.Format(Resource.NoTerms, _studentId), false);
+                DisplayError(String.Format(Resource.NoTerms, syStudentIDGet()), false);
             }
             else
                 btnContinue.Enabled = true;
@@ -140,7 +140,7 @@ namespace Synevel.Integration.RegBill.SSRS
             object batchNo = null;
             if (dtDate != null && dtDate.Rows.Count > 0)
                 batchNo = dtDate.Rows[0][0];
-            if (batchNo == null)
+            if (batchNo == null || Convert.IsDBNull(batchNo))
             {
                 DisplayError("No Batch ID found to extract report ", false);
                 return;
@@ -185,7 +185,7 @@ namespace Synevel.Integration.RegBill.SSRS
             FillLists();
             cboEnrollment.SelectedIndex = 0;
             cboEnrollment_SelectedIndexChanged(this, e);
-            btnContinue.Enabled = true;
+            btnContinue.Enabled = cboTerm.Items.Count > 0;
 
         }
         /// <summary>

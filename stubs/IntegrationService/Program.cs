@@ -3,8 +3,9 @@
 // src/SYNEVELIntegrationService/SYNEVELIntegrationService.cs as its client sends them:
 // GenerateStudentAuthentication issues a new GUID for a user of the list below (given the
 // student number), RequestUserInfo answers who a GUID was issued for, or INVALIDGUID. Its users
-// are the students of the sample database (stubs/StudentDatabase). It listens where Web.config's
-// SYNEVELIntegrationServiceURL points: mono IntegrationService.exe <path of Web.config>
+// are the students of the sample database (stubs/StudentDatabase); S1002 has no campus. It
+// listens where Web.config's SYNEVELIntegrationServiceURL points:
+// mono IntegrationService.exe <path of Web.config>
 using System;
 using System.Collections.Concurrent;
 using System.Linq;
@@ -26,7 +27,7 @@ namespace IntegrationService
         private static readonly User[] Users =
         {
             new User { UserID = 1001, StudentNumber = "S1001", UserCode = "arivera", FirstName = "Ana", LastName = "Rivera", CampusCode = "MAIN", CampusName = "Main Campus" },
-            new User { UserID = 1002, StudentNumber = "S1002", UserCode = "bokafor", FirstName = "Ben", LastName = "Okafor", CampusCode = "MAIN", CampusName = "Main Campus" },
+            new User { UserID = 1002, StudentNumber = "S1002", UserCode = "bokafor", FirstName = "Ben", LastName = "Okafor" },
         };
 
         private static readonly ConcurrentDictionary<string, User> Issued = new ConcurrentDictionary<string, User>();
@@ -78,10 +79,10 @@ namespace IntegrationService
                     : "<UserID>" + user.UserID + "</UserID>"
                       + Element("StudentNumber", user.StudentNumber) + Element("UserCode", user.UserCode)
                       + Element("FirstName", user.FirstName) + Element("LastName", user.LastName)
-                      + "<AccessDenyType>SUCCESS</AccessDenyType><CampusList><Campus>"
-                      + "<Code xmlns=\"\">" + SecurityElement.Escape(user.CampusCode) + "</Code>"
-                      + "<Descrip xmlns=\"\">" + SecurityElement.Escape(user.CampusName) + "</Descrip>"
-                      + "</Campus></CampusList>";
+                      + "<AccessDenyType>SUCCESS</AccessDenyType><CampusList>"
+                      + (user.CampusCode == null ? "" : "<Campus><Code xmlns=\"\">" + SecurityElement.Escape(user.CampusCode) + "</Code>"
+                         + "<Descrip xmlns=\"\">" + SecurityElement.Escape(user.CampusName) + "</Descrip></Campus>")
+                      + "</CampusList>";
                 return "<RequestUserInfoResponse xmlns=\"http://tempuri.org/\"><RequestUserInfoResult>" + result
                        + "</RequestUserInfoResult></RequestUserInfoResponse>";
             }

@@ -19,12 +19,13 @@ namespace Microsoft.ApplicationBlocks.Data
         }
 
         /// <summary>
-        /// Runs the procedure with the parameters' values and directions. Every result set it
-        /// returns fills a table of the DataSet, and output values come back into the parameters.
+        /// Runs the procedure with the values given, in the order of its parameters (a parameter
+        /// passes its Value). The values go into a parameter set of its own, so output values stay
+        /// there. Every result set the procedure returns fills a table of the DataSet.
         /// </summary>
-        public static DataSet ExecuteDataset(string connectionString, string spName, params SqlParameter[] commandParameters)
+        public static DataSet ExecuteDataset(string connectionString, string spName, params object[] parameterValues)
         {
-            return Execute(connectionString, CommandType.StoredProcedure, spName, commandParameters, Fill);
+            return Execute(connectionString, CommandType.StoredProcedure, spName, ParameterSet(connectionString, spName, parameterValues), Fill);
         }
 
         public static DataSet ExecuteDataset(string connectionString, CommandType commandType, string commandText)
@@ -32,15 +33,32 @@ namespace Microsoft.ApplicationBlocks.Data
             return Execute(connectionString, commandType, commandText, null, Fill);
         }
 
-        /// <summary>Returns the number of rows affected.</summary>
-        public static int ExecuteNonQuery(string connectionString, string spName, params SqlParameter[] commandParameters)
+        /// <summary>As ExecuteDataset with values; returns the number of rows affected.</summary>
+        public static int ExecuteNonQuery(string connectionString, string spName, params object[] parameterValues)
         {
-            return Execute(connectionString, CommandType.StoredProcedure, spName, commandParameters, command => command.ExecuteNonQuery());
+            return ExecuteNonQuery(connectionString, CommandType.StoredProcedure, spName, ParameterSet(connectionString, spName, parameterValues));
         }
 
-        public static int ExecuteNonQuery(string connectionString, CommandType commandType, string commandText)
+        /// <summary>
+        /// Runs the command with these parameters, whose output values come back into them.
+        /// Returns the number of rows affected.
+        /// </summary>
+        public static int ExecuteNonQuery(string connectionString, CommandType commandType, string commandText, params SqlParameter[] commandParameters)
         {
-            return Execute(connectionString, commandType, commandText, null, command => command.ExecuteNonQuery());
+            return Execute(connectionString, commandType, commandText, commandParameters, command => command.ExecuteNonQuery());
+        }
+
+        private static SqlParameter[] ParameterSet(string connectionString, string spName, object[] parameterValues)
+        {
+            if (parameterValues == null || parameterValues.Length == 0)
+                return null;
+            SqlParameter[] parameters = SqlHelperParameterCache.GetSpParameterSet(connectionString, spName);
+            for (int i = 0; i < parameters.Length && i < parameterValues.Length; i++)
+            {
+                var given = parameterValues[i] as IDataParameter;
+                parameters[i].Value = given != null ? given.Value : parameterValues[i];
+            }
+            return parameters;
         }
 
         private static DataSet Fill(MySqlCommand command)

@@ -24,6 +24,14 @@ namespace Synevel.Integration.RegBill.SSRS.Tests
         }
 
         [Fact]
+        public void Portal_mode_takes_the_first_campus_or_none_when_the_list_is_empty()
+        {
+            var codes = TestSettings.Run(() => Tuple.Create(TestPage.Create("AuthGuid=" + PageSession.SignIn("S1001")).CampusCode(),
+                TestPage.Create("AuthGuid=" + PageSession.SignIn("S1002")).CampusCode()));
+            Assert.Equal(Tuple.Create("MAIN", ""), codes);
+        }
+
+        [Fact]
         public void RenderReport_sends_only_the_declared_parameters_each_as_its_text()
         {
             string report = Encoding.UTF8.GetString(TestSettings.Run(() => TestPage.Create().Render(
