@@ -13,8 +13,8 @@ namespace Synevel.Integration.RegBill.SSRS.Tests
 {
     /// <summary>
     /// Runs a probe with its own appSettings, which Settings reads: src/Web.config's, with the
-    /// given key/value pairs over them, and its service endpoints. Mono reads appSettings once per application domain, so
-    /// each probe runs in a new domain whose config file holds them.
+    /// given key/value pairs over them, and its service endpoints. Mono reads appSettings once per
+    /// application domain, so each probe runs in a new domain whose config file holds them.
     /// </summary>
     internal static class TestSettings
     {
